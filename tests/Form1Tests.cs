@@ -8,7 +8,7 @@ using Xunit;
 namespace 海权加减乘除练习
 {
     // Drives Form1 as a user would: fills its boxes, clicks its buttons, reads its labels.
-    // MessageBox.Show blocks, so a timer started before each click reads the box's text and closes it.
+    // MessageBox.Show blocks, so a timer started before each click closes the box, and its text is read after.
     public class Form1Tests : IDisposable
     {
         static readonly string[] 题 = { "第一题", "第二题", "第三题", "第四题", "第五题" };
@@ -29,23 +29,29 @@ namespace 海权加减乘除练习
             for (int i = 0; i < 5; i++) { 控件("textBox" + 题[i] + "答案").Text = 答案(i, 计算(题目()[i])); }
         }
 
-        // Clicks the button and returns the text of the message box it showed, or null.
-        string 点击(string button)
+        // Runs 操作 while a timer closes the first other window that it opens, and returns that window.
+        Form 关闭新窗口(Action 操作)
         {
-            string shown = null;
+            Form opened = null;
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form);
-                if (box == null) { return; }
+                opened = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form && f.Visible);
+                if (opened == null) { return; }
                 timer.Stop();
-                shown = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
-                box.BeginInvoke(new Action(box.Close));
+                opened.BeginInvoke(new Action(opened.Close));
             };
             timer.Start();
-            ((Button)控件(button)).PerformClick();
+            操作();
             timer.Stop();
-            return shown;
+            return opened;
+        }
+
+        // Clicks the button and returns the text of the message box it showed, or null.
+        string 点击(string button)
+        {
+            Form box = 关闭新窗口(((Button)控件(button)).PerformClick);
+            return box == null ? null : (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
         }
 
         static Match 解析(string problem)
@@ -88,19 +94,9 @@ namespace 海权加减乘除练习
         [Fact]
         public void Program_opens_the_window()
         {
-            string title = null;
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                Form1 opened = Application.OpenForms.OfType<Form1>().FirstOrDefault(f => f != form && f.Visible);
-                if (opened == null) { return; }
-                timer.Stop();
-                title = opened.Text;
-                opened.BeginInvoke(new Action(opened.Close));
-            };
-            timer.Start();
-            typeof(Form1).Assembly.EntryPoint.Invoke(null, null);
-            Assert.Equal("海权少儿加减乘除练习", title);
+            Form opened = 关闭新窗口(() => typeof(Form1).Assembly.EntryPoint.Invoke(null, null));
+            Assert.IsType<Form1>(opened);
+            Assert.Equal("海权少儿加减乘除练习", opened.Text);
         }
 
         [Theory]

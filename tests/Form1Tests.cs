@@ -47,7 +47,7 @@ namespace 海权加减乘除练习
             return opened;
         }
 
-        // Clicks the button and returns the text of the message box it showed, or null.
+        // Clicks the button and returns the text of the message box it showed (Mono keeps it in msgbox_text), or null.
         string 点击(string button)
         {
             Form box = 关闭新窗口(((Button)控件(button)).PerformClick);

@@ -1,5 +1,3 @@
-using System;
-
 namespace 海权加减乘除练习
 {
     class 判断结果

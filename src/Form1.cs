@@ -158,12 +158,12 @@ namespace 海权加减乘除练习
                     }
                     else
                     {
-                        // "+" is tested before "-". Split('-') cuts at every minus sign, so an
-                        // operand that carries its own sign, such as "-3-2", gives an empty first
-                        // piece. That problem then ends in the catch instead of getting a mark.
-                        if (s.Contains("-"))
+                        // "+" is tested before "-". The operator is found and cut with its spaces,
+                        // " - ", so an operand that carries its own sign, such as "-3 - -2" or
+                        // "-3 x 2", is not taken for a subtraction and stays whole.
+                        if (s.Contains(" - "))
                         {
-                            ss = s.Split('-');
+                            ss = s.Split(new[] { " - " }, StringSplitOptions.None);
                             b = f.返回对错(Convert.ToInt32(ss[0]), "-", Convert.ToInt32(ss[1]), Convert.ToInt32(textBox第一题答案.Text));
                             if (b)
                             {
@@ -231,9 +231,9 @@ namespace 海权加减乘除练习
                     }
                     else
                     {
-                        if (s.Contains("-"))
+                        if (s.Contains(" - "))
                         {
-                            ss = s.Split('-');
+                            ss = s.Split(new[] { " - " }, StringSplitOptions.None);
                             b = f.返回对错(Convert.ToInt32(ss[0]), "-", Convert.ToInt32(ss[1]), Convert.ToInt32(textBox第二题答案.Text));
                             if (b)
                             {
@@ -294,9 +294,9 @@ namespace 海权加减乘除练习
                     }
                     else
                     {
-                        if (s.Contains("-"))
+                        if (s.Contains(" - "))
                         {
-                            ss = s.Split('-');
+                            ss = s.Split(new[] { " - " }, StringSplitOptions.None);
                             b = f.返回对错(Convert.ToInt32(ss[0]), "-", Convert.ToInt32(ss[1]), Convert.ToInt32(textBox第三题答案.Text));
                             if (b)
                             {
@@ -357,9 +357,9 @@ namespace 海权加减乘除练习
                     }
                     else
                     {
-                        if (s.Contains("-"))
+                        if (s.Contains(" - "))
                         {
-                            ss = s.Split('-');
+                            ss = s.Split(new[] { " - " }, StringSplitOptions.None);
                             b = f.返回对错(Convert.ToInt32(ss[0]), "-", Convert.ToInt32(ss[1]), Convert.ToInt32(textBox第四题答案.Text));
                             if (b)
                             {
@@ -420,9 +420,9 @@ namespace 海权加减乘除练习
                     }
                     else
                     {
-                        if (s.Contains("-"))
+                        if (s.Contains(" - "))
                         {
-                            ss = s.Split('-');
+                            ss = s.Split(new[] { " - " }, StringSplitOptions.None);
                             b = f.返回对错(Convert.ToInt32(ss[0]), "-", Convert.ToInt32(ss[1]), Convert.ToInt32(textBox第五题答案.Text));
                             if (b)
                             {

@@ -142,16 +142,19 @@ namespace 海权加减乘除练习
             Assert.Equal(题, 题目());
         }
 
+        // The negative ranges give operands with their own minus sign, such as "-3 - -5" and "-3 x -5".
         [Theory]
-        [InlineData("radioButton加法")]
-        [InlineData("radioButton减法")]
-        [InlineData("radioButton乘法")]
-        [InlineData("radioButton除法")]
-        public void 判断结果_marks_right_and_wrong_answers(string radio)
+        [InlineData("radioButton加法", "1", "10")]
+        [InlineData("radioButton减法", "1", "10")]
+        [InlineData("radioButton乘法", "1", "10")]
+        [InlineData("radioButton除法", "1", "10")]
+        [InlineData("radioButton减法", "-9", "0")]
+        [InlineData("radioButton乘法", "-9", "0")]
+        public void 判断结果_marks_right_and_wrong_answers(string radio, string 最小, string 最大)
         {
             ((RadioButton)控件(radio)).Checked = true;
-            控件("textBox最小").Text = "1";
-            控件("textBox最大").Text = "10";
+            控件("textBox最小").Text = 最小;
+            控件("textBox最大").Text = 最大;
             点击("button确认出题");
             填答案((i, right) => (i % 2 == 0 ? right : right + 1).ToString());
             Assert.Null(点击("button1"));

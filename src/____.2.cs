@@ -31,8 +31,9 @@ namespace 海权加减乘除练习
                 int a = 0;
                 int b = 0;
                 a = 题目.Next(最小, 最大);
-                // Only b is redrawn, until it is nonzero and a divisor of a. The range must
-                // therefore contain a nonzero value.
+                // Only b is redrawn, until it is nonzero and a divisor of a. A range that holds
+                // 0 alone has no such b, so it is refused.
+                if (最小 == 0 && 最大 == 1) { throw new ArgumentOutOfRangeException("最大"); }
                 while (b == 0 || a % b != 0)
                 {
                     b = 题目.Next(最小, 最大);

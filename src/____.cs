@@ -26,7 +26,8 @@ namespace 海权加减乘除练习
             int b = 0;
             a = 题目.Next(最小, 最大);
             // a stays fixed while b is redrawn until it is nonzero and divides a, e.g. a = 12
-            // accepts 1, 2, 3, 4, 6, 12.
+            // accepts 1, 2, 3, 4, 6, 12. A range that holds 0 alone has no such b, so it is refused.
+            if (最小 == 0 && 最大 == 1) { throw new ArgumentOutOfRangeException("最大"); }
             while (b == 0 || a % b != 0)
             {
                 b = 题目.Next(最小, 最大);

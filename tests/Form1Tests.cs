@@ -142,6 +142,23 @@ namespace 海权加减乘除练习
             Assert.Equal(题, 题目());
         }
 
+        // A range that holds 0 alone has no divisor to draw: division is refused, not waited for.
+        // 综合出题 draws its kinds at random, so it is clicked until it surely meets a division.
+        [Theory]
+        [InlineData("button确认出题")]
+        [InlineData("button综合出题")]
+        public void Both_makers_refuse_division_in_a_range_of_zero_alone(string button)
+        {
+            ((RadioButton)控件("radioButton除法")).Checked = true;
+            控件("textBox最小").Text = "0";
+            控件("textBox最大").Text = "1";
+            for (int i = 0; i < 10; i++)
+            {
+                string message = 点击(button);
+                if (message == null) { 检查题目(0, 1, "+-x"); } else { Assert.Equal("请正确填写数字", message); }
+            }
+        }
+
         // The negative ranges give operands with their own minus sign, such as "-3 - -5" and "-3 x -5".
         [Theory]
         [InlineData("radioButton加法", "1", "10")]
